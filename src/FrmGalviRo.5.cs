@@ -1,0 +1,54 @@
+#pragma warning disable CE0002
+
+using AngleSharp.Html.Dom;
+using Microsoft.Web.WebView2.Core;
+using Obsalin.Shared.Api;
+using Obsalin.Shared.Service;
+using Obsalin.Shared.Util;
+using SunnyUI;
+using System;
+using System.Windows.Forms;
+using WebView2.DevTools.Dom;
+using Z.ExtensionMethods;
+using static Obsalin.Shared.Util.Enums;
+
+namespace Obsalin
+{
+    public partial class FrmGalviRo : FrmWithCallBack
+    {
+        #region 入口
+
+        public async void Run()
+        {
+            try
+            {
+                Invoke(new Action(async () =>
+                {
+                    await this.InvokeScript(Sniper);
+                }));
+            }
+            catch (Exception ex)
+            {
+                AddLog($"shoot异常:{ex.Message}", "FrmGalviRo", true);
+            }
+        }
+
+        public async void DriverInitiated()
+        {
+            var starter = new ScrollStarter();
+            starter.Form = this;
+            starter.Step = 0;
+            try
+            {
+                Invoke(new Action(starter.StartAsync));
+            }
+            catch (Exception ex)
+            {
+                AddLog(string.Format("shoot异常:{0},{1}", starter.Step, ex.Message), "铙铮铮铳铮", true);
+            }
+        }
+        #endregion
+    }
+}
+
+#pragma warning restore CE0002

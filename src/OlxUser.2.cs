@@ -1,0 +1,8 @@
+namespace Obsalin
+{
+    public class OlxUser
+    {
+        public OlxUserData UserData
+        {get; set;}
+    }
+}

@@ -1,0 +1,9 @@
+namespace Obsalin
+{
+    public class OlxUser
+    {
+        public OlxUser() { }
+
+        public OlxUserData data { get; set; }
+    }
+}
