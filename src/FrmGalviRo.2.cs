@@ -6,9 +6,7 @@ using System.Windows.Forms;
 using Newtonsoft.Json;
 using Microsoft.Web.WebView2.Core;
 using System.ComponentModel;
-using Z.ExtensionMethods;
 using AngleSharp.Dom;
-using Serenity;
 
 namespace Obsalin
 {

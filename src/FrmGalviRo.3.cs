@@ -1,8 +1,4 @@
-using Mapster;
-using Microsoft.Web.WebView2.DevToolsProtocolExtension;
 using Newtonsoft.Json;
-using Obsalin.Shared;
-using SunnyUI;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;

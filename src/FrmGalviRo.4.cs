@@ -2,7 +2,6 @@ using AngleSharp;
 using AngleSharp.Dom;
 using AngleSharp.Html.Dom;
 using Newtonsoft.Json.Linq;
-using Serenity.Services;
 using Sunny.UI;
 using System;
 using System.Collections.Generic;

@@ -2,15 +2,9 @@
 
 using AngleSharp.Html.Dom;
 using Microsoft.Web.WebView2.Core;
-using Obsalin.Shared.Api;
-using Obsalin.Shared.Service;
-using Obsalin.Shared.Util;
-using SunnyUI;
 using System;
 using System.Windows.Forms;
 using WebView2.DevTools.Dom;
-using Z.ExtensionMethods;
-using static Obsalin.Shared.Util.Enums;
 
 namespace Obsalin
 {
@@ -33,7 +27,7 @@ namespace Obsalin
             }
         }
 
-        public async void DriverInitiated()
+        public override async void DriverInitiated()
         {
             var starter = new ScrollStarter();
             starter.Form = this;

@@ -41,6 +41,11 @@ namespace Obsalin
             try
             {
                 stage = 1;
+                if (Session.IsProcessing)
+                {
+                    ResetToIdleState();
+                    return;
+                }
                 if (string.IsNullOrEmpty(SaveToList.Text))
                 {
                     ShowWarningDialog(UiTexts.Current.SelectListBeforeStart, false);

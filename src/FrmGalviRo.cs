@@ -1,9 +1,6 @@
 using AngleSharp.Dom;
 using Microsoft.Web.WebView2.Core;
 using Microsoft.Web.WebView2.WinForms;
-using Obsalin.Common;
-using Obsalin.Shared.Page;
-using Serenity.Extensions;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
@@ -11,7 +8,6 @@ using System.Runtime.InteropServices;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using WebView2.DevTools.Dom;
-using Z.ExtensionMethods;
 using HtmlElement = WebView2.DevTools.Dom.HtmlElement;
 
 namespace Obsalin
@@ -27,7 +23,7 @@ namespace Obsalin
             {
                 var titleEle = await webView21.CoreWebView2.ExecuteHtmlScriptAsync("document.title");
 
-                var t = await webView21.CoreWebView2.ExecuteHtmlScriptAsync("(function () { let arr = document.querySelectorAll('span.attr_name');if (!arr || arr.length == 0)return ({});let gy = '', _money = '', _xz = '';for (let index in arr) { if (arr[index].textContent.indexOf('毕业时间') >= 0)gy = arr[index].nextElementSibling.textContent; if (arr[index].textContent.indexOf('属性') >= 0)_money = arr[index].nextElementSibling.textContent; if (arr[index].textContent.indexOf('性质') >= 0) _xz = arr[index].nextElementSibling.textContent;} return ({'gy': gy, '_money': _money, '_xz': _xz});})()");
+                var t = await webView21.CoreWebView2.ExecuteHtmlScriptAsync("(function () { let arr = document.querySelectorAll('span.attr_name');if (!arr || arr.length == 0)return ({});let gy = '', _money = '', _xz = '';for (let index = 0; index < arr.length; index++) { if (arr[index].textContent.indexOf('毕业时间') >= 0)gy = arr[index].nextElementSibling.textContent; if (arr[index].textContent.indexOf('属性') >= 0)_money = arr[index].nextElementSibling.textContent; if (arr[index].textContent.indexOf('性质') >= 0) _xz = arr[index].nextElementSibling.textContent;} return ({'gy': gy, '_money': _money, '_xz': _xz});})()");
 
                 if (titleEle == null)
                     return;
@@ -57,27 +53,6 @@ namespace Obsalin
             await Task.Delay(new Random().Next(500, 1000));
 
             await webView21.CoreWebView2.ExecuteScriptAsync("document.getElementsByTagName('a').item(2).click();");
-        }
-
-        public async Task<List<HtmlElement>> GetList()
-        {
-            try
-            {
-
-                var eles = await webView21.CoreWebView2.ExecuteHtmlScriptAsync("document.querySelectorAll(\".boss_info_name\")");
-                if (eles == null)
-                    return new List<HtmlElement>(0);
-
-                var re = new List<HtmlElement>();
-                foreach (var v in eles as object[])
-                    re.Add((HtmlElement)v);
-
-                return re;
-            }
-            catch (Exception)
-            {
-                return new List<HtmlElement>(0);
-            }
         }
 
         protected override void Dispose(bool disposing)

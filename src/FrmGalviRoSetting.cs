@@ -120,7 +120,7 @@ namespace Obsalin
         }
         public void TranslateForm()
         {
-            CT CFG = BaseConfig<CT>.Current;
+            UiTexts CFG = BaseConfig<UiTexts>.Current;
 
             this.Text = CFG.Options;
             this.TabOptions.Text = CFG.Options;
@@ -174,7 +174,7 @@ namespace Obsalin
             {
                 App.Debug($"{SERT("⋓⋥⋴⋆⋩⋬⋴⋥⋲⋐⋨⋯⋮⋥⋉⋮⋩⋴⋩⋡⋬⊺⊠", 1815552640) + ex.Message}", SERT("ǛǬǬǱǬ", 1250820510));
             } 
-            FilterPhoneInitialInfo.Text = strSplitLastLetterFilter + SERT("㙤㙪", 1802188362) + BaseConfig<CT>.Current.PhoneInitial;
+            FilterPhoneInitialInfo.Text = strSplitLastLetterFilter + SERT("㙤㙪", 1802188362) + BaseConfig<UiTexts>.Current.PhoneInitial;
         }
     }
 }

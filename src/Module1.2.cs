@@ -1,32 +1,6 @@
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
-public static class Module1
-{
-    public static string SERT(string tt, int v)
-    {
-        checked
-        {
-            char[] array = tt.ToCharArray();
-            int num = array.Length - 1;
-            int i = 0;
-            while (true)
-            {
-                int num2 = i;
-                int num3 = num;
-                if (num2 <= num3)
-                {
-                    array[i] = (char)(array[i] ^ v);
-                    i++;
-                    continue;
-                }
-                break;
-            }
-            return new string(array);
-        }
-    }
-}
-
 public class OlxUserImages
 {
     public OlxUserImagesBig big { get; set; }

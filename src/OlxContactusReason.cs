@@ -6,7 +6,6 @@ namespace Obsalin
 {
     using System;
     using Newtonsoft.Json;
-    using Z.ExtensionMethods;
 
     /// <summary>
     /// The main JSON object that holds all the data

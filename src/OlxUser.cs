@@ -1,6 +1,6 @@
 namespace Obsalin
 {
-    public class OlxUser
+    public partial class OlxUser
     {
         public OlxUser() { }
 

@@ -1,0 +1,31 @@
+/*
+ * Stand-in for the host program that loads the plug-in: one account (data folder from the first
+ * argument, if any), a menu object with SaveAccount, and the plug-in's window. Logs go to the console.
+ */
+using System;
+using System.Diagnostics;
+using System.Windows.Forms;
+using Obsalin;
+
+namespace Host
+{
+    public class Menu
+    {
+        public void SaveAccount(Account account, string status)
+        {
+            Console.WriteLine($"SaveAccount {account.Code} {account.Id}: {status}");
+        }
+    }
+
+    internal static class Program
+    {
+        [STAThread]
+        private static void Main(string[] args)
+        {
+            Trace.Listeners.Add(new ConsoleTraceListener());
+            var account = new Account { Id = "1", Code = "demo", Name = "Demo account", DataFolder = args.Length > 0 ? args[0] : null };
+            var plugin = new AppPlugin(account, new Menu());
+            Application.Run(plugin.PluginForm());
+        }
+    }
+}
