@@ -59,7 +59,7 @@ namespace Obsalin
         public Task SetDataList(bool keepChecked)
         {
             var file = Account.DataFile("lists.json");
-            if (!File.Exists(file)) file = Path.Combine(Path.GetDirectoryName(typeof(FrmGalviRo).Assembly.Location), "lists.json");
+            if (!File.Exists(file)) file = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "lists.json");
             var ticked = keepChecked
                 ? TreeviewHelper.Descendants(SaveToList.Nodes).Where(n => n.Checked).Select(n => n.Name).ToList()
                 : Session.ListIds;

@@ -1,5 +1,5 @@
 /*
- * The collecting loop DriverInitiated starts: opens the category's list page, gathers targets page
+ * The collecting loop DriverInitiated starts: lets the button stop it, opens the category's list page, gathers targets page
  * by page up to the limit, then opens each target, shoots the sniper, reads its detail into a new
  * lead, saves the leads into the ticked lists and returns the form to idle. Each wait comes from
  * Session.Cfg's intervals, in seconds.
@@ -25,6 +25,7 @@ namespace Obsalin
                 try
                 {
                     Step = 1;
+                    Form.BtnProses.Enabled = true;
                     Form.InitializeFilterUrls();
                     await Form.Browser.NavigateAndWaitAsync(Form.UrlUtama + Form.GetCategoryId(session.Category), timeout);
                     while (!session.IsStopScroll)

@@ -73,10 +73,23 @@ namespace Sunny.UI
         }
     }
 
-    public class UITabControl : TabControl
+    public class UITabControl : TabControl, System.ComponentModel.ISupportInitialize
     {
         public string MainPage { get; set; }
         public bool TabVisible { get; set; }
+
+        protected override void OnDrawItem(DrawItemEventArgs e)
+        {
+            TextRenderer.DrawText(e.Graphics, TabPages[e.Index].Text, Font, e.Bounds, ForeColor);
+        }
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
     }
 
     public class UILabel : Label
