@@ -78,11 +78,6 @@ namespace Sunny.UI
         public string MainPage { get; set; }
         public bool TabVisible { get; set; }
 
-        protected override void OnDrawItem(DrawItemEventArgs e)
-        {
-            TextRenderer.DrawText(e.Graphics, TabPages[e.Index].Text, Font, e.Bounds, ForeColor);
-        }
-
         public void BeginInit()
         {
         }

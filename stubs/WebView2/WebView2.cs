@@ -213,9 +213,11 @@ namespace WebView2.DevTools.Dom
 {
     public static class DevToolsContextExtensions
     {
-        public static Task<WebView2DevToolsContext> CreateDevToolsContextAsync(this CoreWebView2 coreWebView2)
+        /// <summary>Completes after the caller's turn, as the real connection to the page does.</summary>
+        public static async Task<WebView2DevToolsContext> CreateDevToolsContextAsync(this CoreWebView2 coreWebView2)
         {
-            return Task.FromResult(new WebView2DevToolsContext(coreWebView2.Page));
+            await Task.Yield();
+            return new WebView2DevToolsContext(coreWebView2.Page);
         }
     }
 
