@@ -80,6 +80,7 @@ namespace Obsalin.Tests
         public void EmptyListPageLogsNoResultStopAndEndsTheRun()
         {
             Prepare("Internships", "3");
+            Worker.Session.Cfg.FilterUrls = "# internships" + Environment.NewLine + "resumes";
 
             plugin.Start().Wait();
             Ui.WaitFor(() => Worker.Session.IsProcessing);
@@ -87,6 +88,20 @@ namespace Obsalin.Tests
 
             Assert.Contains(Ui.Run(() => Worker.Log.Datas.ToList()), l => l.Message == UiTexts.Current.NoResultStop);
             Assert.Empty(Worker.Result.Datas);
+        }
+
+        [Fact]
+        public void BlockedUrlsOfTheSettingsAreBlockedInTheNextRun()
+        {
+            Prepare("Resumes", "3");
+            Worker.Session.Cfg.FilterUrls = "# jobs" + Environment.NewLine + "res.mes/$";
+
+            Ui.Run(() => Worker.BtnProses.PerformClick());
+            Ui.WaitFor(() => Worker.Session.IsProcessing);
+            Ui.WaitFor(Idle, 60);
+
+            Assert.Contains(Ui.Run(() => Worker.Log.Datas.ToList()), l => l.Message == "[1] The page failed to load");
+            Assert.Empty(Worker.Session.Targets);
         }
 
         [Fact]
@@ -105,7 +120,7 @@ namespace Obsalin.Tests
         }
 
         [Fact]
-        public void HostStopClosesTheWorkerAndResetCountClearsTheCounters()
+        public void HostStopClosesTheWorkerAndSavesTheSessionAndResetCountClearsTheCounters()
         {
             Ui.Run(() =>
             {
@@ -115,10 +130,19 @@ namespace Obsalin.Tests
             });
             Assert.Equal(0, Worker.Session.JmlInsert + Worker.Session.JmlUpdate);
 
-            Ui.Run(() => plugin.Stop());
+            Ui.Run(() =>
+            {
+                Worker.Session.TargetLimit = 25;
+                Worker.Session.Cfg.IntervalListMax = 9;
+                plugin.Stop();
+            });
 
             Assert.True(Ui.Run(() => Worker.IsDisposed));
             Assert.True(Worker.Session.IsStopScroll);
+            var reopened = Ui.OpenPlugin(Worker.Account);
+            Assert.Equal("25", Ui.Run(() => reopened.FrmPlugin.LimitResults.Text));
+            Assert.Equal(9, reopened.FrmPlugin.Session.Cfg.IntervalListMax);
+            Ui.Run(() => reopened.PluginForm().Close());
         }
 
         [Fact]

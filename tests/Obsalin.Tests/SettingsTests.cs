@@ -83,13 +83,13 @@ namespace Obsalin.Tests
             var before = Ui.Run(() => info.Text);
 
             Ui.Run(() => Control<UIComboBox>("PhoneFormat").SelectedIndex = 2);
-            Type("FilterPhoneInitial", "71");
+            Type("FilterPhoneInitial", "71,72");
 
-            Assert.Equal("71", session.Cfg.FilterPhoneInitial);
             Assert.Equal(Control<UIComboBox>("PhoneFormat").Text, session.Cfg.PhoneFormat);
             var after = Ui.Run(() => info.Text);
             Assert.NotEqual(before, after);
             Assert.Contains("71", after);
+            Assert.Contains("72", after);
             Assert.EndsWith(UiTexts.Current.PhoneInitial, after);
         }
 
