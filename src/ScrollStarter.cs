@@ -1,8 +1,8 @@
 /*
- * The collecting loop DriverInitiated starts: lets the button stop it, opens the category's list page, gathers targets page
- * by page up to the limit, then opens each target, shoots the sniper, reads its detail into a new
- * lead, saves the leads into the ticked lists and returns the form to idle. Each wait comes from
- * Session.Cfg's intervals, in seconds.
+ * The collecting loop DriverInitiated starts: lets the button stop it, opens the category's list
+ * page, gathers targets page by page up to the limit, then opens each target, shoots the sniper,
+ * reads its detail into a new lead, saves the leads into the ticked lists and returns the form to
+ * idle. Each wait comes from Session.Cfg's intervals, in seconds.
  */
 using System;
 using System.Linq;
