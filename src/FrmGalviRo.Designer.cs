@@ -68,6 +68,7 @@ namespace Obsalin
             this.BtnAddList.Size = new System.Drawing.Size(30, 30);
             this.BtnRefreshList.Text = "↻";
             this.BtnRefreshList.Size = new System.Drawing.Size(30, 30);
+            this.BtnRefreshList.Click += (s, e) => this.SetProcess();
             this.IsDebug.Text = "Debug";
             this.IsLoadImages.Text = "Load images";
             // 

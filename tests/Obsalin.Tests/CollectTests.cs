@@ -169,6 +169,18 @@ namespace Obsalin.Tests
             Assert.Equal("Resumes", Worker.Session.Category);
         }
 
+        [Fact]
+        public void RefreshListButtonShowsAnAddedListAndKeepsTheTicks()
+        {
+            Ui.Run(() => Worker.SaveToList.Nodes[1].Checked = true);
+            File.WriteAllText(Worker.Account.DataFile("lists.json"), "[{\"Id\":\"1\",\"Name\":\"Leads\"},{\"Id\":\"2\",\"Name\":\"Follow-up\"},{\"Id\":\"3\",\"Name\":\"Added\"}]");
+
+            Ui.Run(() => Worker.BtnRefreshList.PerformClick());
+
+            var nodes = Ui.Run(() => Worker.SaveToList.Nodes.Cast<TreeNode>().Select(n => n.Text + (n.Checked ? "+" : "")).ToList());
+            Assert.Equal(new[] { "Leads", "Follow-up+", "Added" }, nodes);
+        }
+
         private static Form Dialog() => Ui.Run(() => Application.OpenForms.OfType<UIMessageDialog>().FirstOrDefault());
     }
 }
