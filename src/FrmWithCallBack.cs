@@ -39,7 +39,7 @@ namespace Obsalin
 
         public void AddLog(string message, string source, bool show)
         {
-            ObsalinLogger.Debug($"[{source}] {message}");
+            App.Debug(message, source);
             if (show) Log.AddData(new Log { Source = source, Message = message });
         }
 

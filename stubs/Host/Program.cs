@@ -44,7 +44,7 @@ namespace Host
                         }
                     }));
             }) { IsBackground = true };
-            form.HandleCreated += (s, e) => commands.Start();
+            form.Shown += (s, e) => commands.Start();
             Application.Run(form);
         }
     }
