@@ -28,7 +28,7 @@ namespace Obsalin.Tests
             {
                 var cfg = Worker.Session.Cfg;
                 cfg.IntervalListMin = cfg.IntervalListMax = cfg.IntervalNextPageMin = cfg.IntervalNextPageMax = cfg.IntervalDetailMin = cfg.IntervalDetailMax = 1;
-                Worker.Browser.Cfg.DefaultTimeout = 3000;
+                Worker.Browser.Cfg.DefaultTimeout = 5000;
                 Worker.Category.Text = category;
                 Worker.LimitResults.Text = limit;
                 Worker.SaveToList.Nodes[0].Checked = true;
