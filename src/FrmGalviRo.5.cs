@@ -3,6 +3,7 @@
 using AngleSharp.Html.Dom;
 using Microsoft.Web.WebView2.Core;
 using System;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using WebView2.DevTools.Dom;
 
@@ -16,7 +17,7 @@ namespace Obsalin
         {
             try
             {
-                Invoke(new Action(async () =>
+                await (Task)Invoke(new Func<Task>(async () =>
                 {
                     await this.InvokeScript(Sniper);
                 }));

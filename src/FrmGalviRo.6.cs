@@ -55,7 +55,7 @@ namespace Obsalin
                 BtnProses.Enabled = false;
                 stage = 3;
                 Session.Category = Category.Text;
-                Session.TargetLimit = Convert.ToInt32(LimitResults.Text);
+                Session.TargetLimit = int.TryParse(LimitResults.Text, out int limit) ? limit : int.MaxValue;
                 Session.IsDebug = IsDebug.Checked;
                 Session.IsLoadImage = IsLoadImages.Checked;
                 stage = 4;
@@ -75,7 +75,10 @@ namespace Obsalin
                 }
                 Session.SearchKeyword = "";
                 Session.Category = Category.Text;
-                Session.TargetLimit = Convert.ToInt32(LimitResults.Text);
+                if (LimitResults.Text != "")
+                {
+                    Session.TargetLimit = Convert.ToInt32(LimitResults.Text);
+                }
                 Session.ListIds = TreeviewHelper.Descendants(SaveToList.Nodes)
                    .Where(n => n.Checked)
                    .Select(n => n.Name)

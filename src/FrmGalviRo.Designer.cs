@@ -57,7 +57,7 @@ namespace Obsalin
             this.Category.SelectedIndexChanged += new System.EventHandler(this.Category_SelectedIndexChanged);
             this.LblLimitResults.Text = "Limit";
             this.LblLimitResults.AutoSize = true;
-            this.LimitResults.Items.AddRange(new object[] { "3", "5", "10", "25", "50", "100" });
+            this.LimitResults.Items.AddRange(new object[] { "3", "5", "10", "25", "50", "100", "LIMITLESS" });
             this.LimitResults.Name = "LimitResults";
             this.LimitResults.Size = new System.Drawing.Size(80, 30);
             this.LblSaveToList.Text = "Save to list";

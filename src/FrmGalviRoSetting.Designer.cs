@@ -322,7 +322,7 @@ namespace Obsalin
             // BtnReset
             // 
             this.BtnReset.FillColor = System.Drawing.Color.DimGray;
-            this.BtnReset.Location = new System.Drawing.Point(375, 389);
+            this.BtnReset.Location = new System.Drawing.Point(375, 441);
             this.BtnReset.MinimumSize = new System.Drawing.Size(1, 1);
             this.BtnReset.Name = "BtnReset";
             this.BtnReset.Size = new System.Drawing.Size(95, 35);

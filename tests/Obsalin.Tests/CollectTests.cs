@@ -66,6 +66,19 @@ namespace Obsalin.Tests
         }
 
         [Fact]
+        public void LimitlessCollectsEveryPageUntilAnEmptyOne()
+        {
+            Prepare("Jobs", "LIMITLESS");
+
+            Ui.Run(() => Worker.BtnProses.PerformClick());
+            Ui.WaitFor(() => Worker.Session.IsProcessing);
+            Ui.WaitFor(Idle, 90);
+
+            Assert.Equal(5, Worker.Result.Datas.Count);
+            Assert.Equal(3, Worker.Session.Page);
+        }
+
+        [Fact]
         public void StartWithNoListTickedWarnsAndStartsNothing()
         {
             Ui.Post(() => Worker.BtnProses.PerformClick());
