@@ -1,6 +1,0 @@
-namespace Obsalin
-{
-    public partial class FrmGalviRo : FrmWithCallBack
-    {
-    }
-}
