@@ -27,7 +27,7 @@ namespace Obsalin
         }
 
         public Account Account { get; }
-        public dynamic FrmMenu { get; }
+        public object FrmMenu { get; }
         public AppSession Session { get; }
         public WebViewBrowser Browser { get; protected set; }
         public WebView2DevToolsContext Driver { get; set; }

@@ -107,7 +107,7 @@ namespace Obsalin
         {
             var result = JToken.Parse(await coreWebView2.ExecuteScriptAsync(script));
             if (result.Type == JTokenType.Null) return null;
-            return result.Type == JTokenType.Object ? result.ToObject<Dictionary<string, object>>() : (object)result.ToString();
+            return result.Type == JTokenType.Object ? result.ToObject<Dictionary<string, object>>() : result.ToString();
         }
     }
 

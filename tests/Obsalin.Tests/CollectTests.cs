@@ -86,7 +86,7 @@ namespace Obsalin.Tests
 
             Ui.Run(() => Ui.OpenForm(UiTexts.Current.SelectListBeforeStart).Close());
             Assert.False(Worker.Session.IsProcessing);
-            Assert.Empty((List<string>)((Menu)Worker.FrmMenu).Saved);
+            Assert.Empty(((Menu)Worker.FrmMenu).Saved);
         }
 
         [Fact]
